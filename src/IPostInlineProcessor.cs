@@ -1,0 +1,7 @@
+namespace Markdig.Syntax
+{
+    /// <summary>A processor run after inline parsing.</summary>
+    public interface IPostInlineProcessor
+    {
+    }
+}

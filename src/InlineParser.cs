@@ -1,0 +1,7 @@
+namespace Markdig.Parsers
+{
+    /// <summary>A parser of inlines.</summary>
+    public abstract class InlineParser
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Markdig.Parsers
+{
+    /// <summary>The state of inline parsing.</summary>
+    public class InlineProcessor
+    {
+    }
+}
